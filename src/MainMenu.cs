@@ -5,13 +5,15 @@ public class MainMenu : MonoBehaviour {
 
 	public GUISkin guiSkin;
 	private bool isSound;
-	private float SW = Screen.width;
-	private float SH = Screen.height;
+	private float SW;
+	private float SH;
 	private bool isMusic=true;
 	// Use this for initialization
 	void Start () 
 	{
 
+		SW = Screen.width;
+		SH = Screen.height;
 		string Music = PlayerPrefs.GetString ("MusicStatus");
 		// Anything other than "OFF", including a key never saved, counts as on, so music starts on
 		// by default.
