@@ -14,10 +14,10 @@ public class MainMenu : MonoBehaviour {
 
 		SW = Screen.width;
 		SH = Screen.height;
-		string Music = PlayerPrefs.GetString ("MusicStatus");
+		string musicStatus = PlayerPrefs.GetString ("MusicStatus");
 		// Anything other than "OFF", including a key never saved, counts as on, so music starts on
 		// by default.
-		if (Music == "OFF") 
+		if (musicStatus == "OFF") 
 		{
 			isMusic = false;
 			AudioListener.volume = 0;
@@ -29,8 +29,8 @@ public class MainMenu : MonoBehaviour {
 		}
 
 
-		string CheckSound = PlayerPrefs.GetString ("SoundStatus");
-		if (CheckSound=="OFF") 
+		string soundStatus = PlayerPrefs.GetString ("SoundStatus");
+		if (soundStatus=="OFF") 
 		{
 			isSound=false;
 		}
